@@ -13,11 +13,11 @@ namespace ItnWaypoints.AddressService
 		/// </summary>
 		[global::System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://connect.webfleet.tomtomwork.com/services", Order = 0)]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public ItnWaypoints.AddressService.AuthenticationParameters aParm;
+		public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
 
 		[global::System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://connect.webfleet.tomtomwork.com/services", Order = 1)]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public ItnWaypoints.AddressService.GeneralParameters gParm;
+		public ItnWaypoints.OrdersService.GeneralParameters gParm;
 
 		/// <summary>
 		/// Order 2 places the group to delete after the login and general parameters, matching the
@@ -34,7 +34,7 @@ namespace ItnWaypoints.AddressService
 		/// <summary>
 		/// No argument is checked here, so a null passed in stays null in the request.
 		/// </summary>
-		public deleteAddressGroup(ItnWaypoints.AddressService.AuthenticationParameters aParm, ItnWaypoints.AddressService.GeneralParameters gParm, ItnWaypoints.AddressService.AddressGroup addressGroupToDelete)
+		public deleteAddressGroup(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.AddressService.AddressGroup addressGroupToDelete)
 		{
 			this.aParm = aParm;
 			this.gParm = gParm;
@@ -54,7 +54,7 @@ namespace ItnWaypoints.AddressService
 		/// </summary>
 		[global::System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://connect.webfleet.tomtomwork.com/services", Order = 0)]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public ItnWaypoints.AddressService.GenericServiceWriteOpResult @return;
+		public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
 
 		public deleteAddressGroupResponse()
 		{
@@ -63,7 +63,7 @@ namespace ItnWaypoints.AddressService
 		/// <summary>
 		/// Assigns the reply without any check, so a null result stays null.
 		/// </summary>
-		public deleteAddressGroupResponse(ItnWaypoints.AddressService.GenericServiceWriteOpResult @return)
+		public deleteAddressGroupResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return)
 		{
 			this.@return = @return;
 		}
@@ -78,11 +78,11 @@ namespace ItnWaypoints.AddressService
 
 		[global::System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://connect.webfleet.tomtomwork.com/services", Order = 0)]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public ItnWaypoints.AddressService.AuthenticationParameters aParm;
+		public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
 
 		[global::System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://connect.webfleet.tomtomwork.com/services", Order = 1)]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public ItnWaypoints.AddressService.GeneralParameters gParm;
+		public ItnWaypoints.OrdersService.GeneralParameters gParm;
 
 		/// <summary>
 		/// The address and group are passed together as one relationship, so the request names a
@@ -100,7 +100,7 @@ namespace ItnWaypoints.AddressService
 		/// Like the deleteAddressGroup constructor, this stores each argument unchecked, in the
 		/// same order the elements are sent.
 		/// </summary>
-		public detachAddressFromGroup(ItnWaypoints.AddressService.AuthenticationParameters aParm, ItnWaypoints.AddressService.GeneralParameters gParm, ItnWaypoints.AddressService.AddressToGroupRelationship pairToSplit)
+		public detachAddressFromGroup(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.AddressService.AddressToGroupRelationship pairToSplit)
 		{
 			this.aParm = aParm;
 			this.gParm = gParm;
@@ -121,13 +121,13 @@ namespace ItnWaypoints.AddressService
 		/// </summary>
 		[global::System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://connect.webfleet.tomtomwork.com/services", Order = 0)]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public ItnWaypoints.AddressService.GenericServiceWriteOpResult @return;
+		public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
 
 		public detachAddressFromGroupResponse()
 		{
 		}
 
-		public detachAddressFromGroupResponse(ItnWaypoints.AddressService.GenericServiceWriteOpResult @return)
+		public detachAddressFromGroupResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return)
 		{
 			this.@return = @return;
 		}

@@ -5,6 +5,63 @@ namespace ItnWaypoints.OrdersService {
     using System.ComponentModel;
     using System.Diagnostics;
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", ConfigurationName="OrdersService.orders")]
+    public interface orders {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.showOrderMessageReportResponse showOrderMessageReport(ItnWaypoints.OrdersService.showOrderMessageReport request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.updateOrderResponse updateOrder(ItnWaypoints.OrdersService.updateOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.sendDestinationOrderResponse sendDestinationOrder(ItnWaypoints.OrdersService.sendDestinationOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.sendOrderResponse sendOrder(ItnWaypoints.OrdersService.sendOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.insertDestinationOrderResponse insertDestinationOrder(ItnWaypoints.OrdersService.insertDestinationOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.updateDestinationOrderResponse updateDestinationOrder(ItnWaypoints.OrdersService.updateDestinationOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.showOrderWaypointsResponse showOrderWaypoints(ItnWaypoints.OrdersService.showOrderWaypoints request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.assignOrderResponse assignOrder(ItnWaypoints.OrdersService.assignOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.reassignOrderResponse reassignOrder(ItnWaypoints.OrdersService.reassignOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.cancelOrderResponse cancelOrder(ItnWaypoints.OrdersService.cancelOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.deleteOrderResponse deleteOrder(ItnWaypoints.OrdersService.deleteOrder request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.showOrderReportResponse showOrderReport(ItnWaypoints.OrdersService.showOrderReport request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ItnWaypoints.OrdersService.clearOrdersResponse clearOrders(ItnWaypoints.OrdersService.clearOrders request);
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -221,6 +278,440 @@ namespace ItnWaypoints.OrdersService {
             this.aParm = aParm;
             this.gParm = gParm;
             this.deviceToClear = deviceToClear;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="showOrderMessageReport", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class showOrderMessageReport {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GeneralParameters gParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.OrderMessageReportParameters reportRequest;
+        
+        public showOrderMessageReport() {
+        }
+        
+        public showOrderMessageReport(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.OrdersService.OrderMessageReportParameters reportRequest) {
+            this.aParm = aParm;
+            this.gParm = gParm;
+            this.reportRequest = reportRequest;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="showOrderMessageReportResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class showOrderMessageReportResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceQueryOpResult @return;
+        
+        public showOrderMessageReportResponse() {
+        }
+        
+        public showOrderMessageReportResponse(ItnWaypoints.OrdersService.GenericServiceQueryOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateOrder", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class updateOrder {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GeneralParameters gParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.BasicOrderParameter orderToUpdate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AdvancedUpdateOrderParameter advancedUpdateOrderParm;
+        
+        public updateOrder() {
+        }
+        
+        public updateOrder(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.OrdersService.BasicOrderParameter orderToUpdate, ItnWaypoints.OrdersService.AdvancedUpdateOrderParameter advancedUpdateOrderParm) {
+            this.aParm = aParm;
+            this.gParm = gParm;
+            this.orderToUpdate = orderToUpdate;
+            this.advancedUpdateOrderParm = advancedUpdateOrderParm;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateOrderResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class updateOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public updateOrderResponse() {
+        }
+        
+        public updateOrderResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="sendDestinationOrder", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class sendDestinationOrder {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GeneralParameters gParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.DestinationOrderParameter dstOrderToSend;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.ObjectIdentityParameter @object;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AdvancedSendDestinationOrderParameter advancedSendDestinationOrderParm;
+        
+        public sendDestinationOrder() {
+        }
+        
+        public sendDestinationOrder(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.OrdersService.DestinationOrderParameter dstOrderToSend, ItnWaypoints.OrdersService.ObjectIdentityParameter @object, ItnWaypoints.OrdersService.AdvancedSendDestinationOrderParameter advancedSendDestinationOrderParm) {
+            this.aParm = aParm;
+            this.gParm = gParm;
+            this.dstOrderToSend = dstOrderToSend;
+            this.@object = @object;
+            this.advancedSendDestinationOrderParm = advancedSendDestinationOrderParm;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="sendDestinationOrderResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class sendDestinationOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public sendDestinationOrderResponse() {
+        }
+        
+        public sendDestinationOrderResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="sendOrder", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class sendOrder {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GeneralParameters gParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.BasicOrderParameter orderToSend;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.ObjectIdentityParameter @object;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AdvancedSendOrderParameter advancedSendOrderParm;
+        
+        public sendOrder() {
+        }
+        
+        public sendOrder(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.OrdersService.BasicOrderParameter orderToSend, ItnWaypoints.OrdersService.ObjectIdentityParameter @object, ItnWaypoints.OrdersService.AdvancedSendOrderParameter advancedSendOrderParm) {
+            this.aParm = aParm;
+            this.gParm = gParm;
+            this.orderToSend = orderToSend;
+            this.@object = @object;
+            this.advancedSendOrderParm = advancedSendOrderParm;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="sendOrderResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class sendOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public sendOrderResponse() {
+        }
+        
+        public sendOrderResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="insertDestinationOrder", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class insertDestinationOrder {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GeneralParameters gParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.DestinationOrderParameter dstOrderToInsert;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.ObjectIdentityParameter @object;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AdvancedInsertOrderParameter advancedInsertDestinationOrderParm;
+        
+        public insertDestinationOrder() {
+        }
+        
+        public insertDestinationOrder(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.OrdersService.DestinationOrderParameter dstOrderToInsert, ItnWaypoints.OrdersService.ObjectIdentityParameter @object, ItnWaypoints.OrdersService.AdvancedInsertOrderParameter advancedInsertDestinationOrderParm) {
+            this.aParm = aParm;
+            this.gParm = gParm;
+            this.dstOrderToInsert = dstOrderToInsert;
+            this.@object = @object;
+            this.advancedInsertDestinationOrderParm = advancedInsertDestinationOrderParm;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="insertDestinationOrderResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class insertDestinationOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public insertDestinationOrderResponse() {
+        }
+        
+        public insertDestinationOrderResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateDestinationOrder", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class updateDestinationOrder {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GeneralParameters gParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.DestinationOrderUpdateParameter dstOrderToUpdate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AdvancedUpdateDestinationOrderParameter advancedUpdateDestinationOrderParm;
+        
+        public updateDestinationOrder() {
+        }
+        
+        public updateDestinationOrder(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.OrdersService.DestinationOrderUpdateParameter dstOrderToUpdate, ItnWaypoints.OrdersService.AdvancedUpdateDestinationOrderParameter advancedUpdateDestinationOrderParm) {
+            this.aParm = aParm;
+            this.gParm = gParm;
+            this.dstOrderToUpdate = dstOrderToUpdate;
+            this.advancedUpdateDestinationOrderParm = advancedUpdateDestinationOrderParm;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="updateDestinationOrderResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class updateDestinationOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public updateDestinationOrderResponse() {
+        }
+        
+        public updateDestinationOrderResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="showOrderWaypoints", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class showOrderWaypoints {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.AuthenticationParameters aParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GeneralParameters gParm;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.ShowWaypointsParameter showWaypointsParm;
+        
+        public showOrderWaypoints() {
+        }
+        
+        public showOrderWaypoints(ItnWaypoints.OrdersService.AuthenticationParameters aParm, ItnWaypoints.OrdersService.GeneralParameters gParm, ItnWaypoints.OrdersService.ShowWaypointsParameter showWaypointsParm) {
+            this.aParm = aParm;
+            this.gParm = gParm;
+            this.showWaypointsParm = showWaypointsParm;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="showOrderWaypointsResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class showOrderWaypointsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceQueryOpResult @return;
+        
+        public showOrderWaypointsResponse() {
+        }
+        
+        public showOrderWaypointsResponse(ItnWaypoints.OrdersService.GenericServiceQueryOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="reassignOrderResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class reassignOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public reassignOrderResponse() {
+        }
+        
+        public reassignOrderResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="cancelOrderResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class cancelOrderResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public cancelOrderResponse() {
+        }
+        
+        public cancelOrderResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="showOrderReportResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class showOrderReportResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceQueryOpResult @return;
+        
+        public showOrderReportResponse() {
+        }
+        
+        public showOrderReportResponse(ItnWaypoints.OrdersService.GenericServiceQueryOpResult @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="clearOrdersResponse", WrapperNamespace="http://connect.webfleet.tomtomwork.com/services", IsWrapped=true)]
+    public partial class clearOrdersResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://connect.webfleet.tomtomwork.com/services", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return;
+        
+        public clearOrdersResponse() {
+        }
+        
+        public clearOrdersResponse(ItnWaypoints.OrdersService.GenericServiceWriteOpResult @return) {
+            this.@return = @return;
         }
     }
     
