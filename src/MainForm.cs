@@ -140,7 +140,7 @@ namespace ItnWaypoints
             return picked;
         }
 
-        private static T Location<T>(Address address) where T : LocationParameter, new()
+        private static T ToLocation<T>(Address address) where T : LocationParameter, new()
         {
             return new T { latitude = address.location.latitude, longitude = address.location.longitude, description = address.name1 + ", " + address.location.city };
         }
@@ -173,8 +173,8 @@ namespace ItnWaypoints
                 {
                     orderNo = this.orderNoTextBox.Text,
                     orderText = this.orderTextTextBox.Text,
-                    location = this.destination == null ? null : Location<LocationParameter>(this.destination),
-                    waypoints = this.waypoints.Select(Location<ItnWaypointParameter>).ToArray()
+                    location = this.destination == null ? null : ToLocation<LocationParameter>(this.destination),
+                    waypoints = this.waypoints.Select(ToLocation<ItnWaypointParameter>).ToArray()
                 };
                 if (Succeeded(OrdersClient().sendDestinationOrder(Authentication(), new GeneralParameters(), order, new ObjectIdentityParameter { objectNo = this.objectNoTextBox.Text }, null)))
                 {
