@@ -87,6 +87,7 @@ namespace ServiceStub
                 XElement reply = Answer(XElement.Load(context.Request.InputStream));
                 byte[] body = Encoding.UTF8.GetBytes(reply.ToString(SaveOptions.DisableFormatting));
                 context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.KeepAlive = false;
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
             }
