@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using ItnWaypoints.AddressService;
 using ItnWaypoints.OrdersService;
@@ -48,10 +49,14 @@ namespace ItnWaypoints
 
         /// <summary>
         /// Runs a call, showing in the status line the message of any exception, such as a host that doesn't answer.
+        /// The call runs without the window's synchronization context: under Mono the service client may post its
+        /// completion there, and the window, blocked in the call, would wait for it until the timeout.
         /// </summary>
         private void Run(Action call)
         {
             this.statusLabel.Text = "";
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 call();
@@ -59,6 +64,10 @@ namespace ItnWaypoints
             catch (Exception ex)
             {
                 this.statusLabel.Text = ex.Message;
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
             }
         }
 
