@@ -151,7 +151,12 @@ namespace ItnWaypoints
 
         private static T ToLocation<T>(Address address) where T : LocationParameter, new()
         {
-            return new T { latitude = address.location.latitude, longitude = address.location.longitude, description = address.name1 + ", " + address.location.city };
+            return new T { latitude = address.location.latitude, longitude = address.location.longitude, description = Describe(address) };
+        }
+
+        private static string Describe(Address address)
+        {
+            return address.name1 + ", " + address.location.city;
         }
 
         private void destinationButton_Click(object sender, EventArgs e)
@@ -160,7 +165,7 @@ namespace ItnWaypoints
             if (picked != null)
             {
                 this.destination = picked;
-                this.destinationLabel.Text = picked.name1 + ", " + picked.location.city;
+                this.destinationLabel.Text = Describe(picked);
             }
         }
 
@@ -170,7 +175,7 @@ namespace ItnWaypoints
             if (picked != null)
             {
                 this.waypoints.Add(picked);
-                this.newWaypointsListBox.Items.Add(picked.name1 + ", " + picked.location.city);
+                this.newWaypointsListBox.Items.Add(Describe(picked));
             }
         }
 
