@@ -1,5 +1,6 @@
 namespace ItnWaypoints.OrdersService {
     
+    // The address service answers in the same result types as the orders service, so its rows are transfer objects too.
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItnWaypoints.AddressService.Address))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItnWaypoints.AddressService.AddressGroup))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItnWaypoints.AddressService.AddressToGroupRelationship))]
