@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using ItnWaypoints.AddressService;
 using ItnWaypoints.OrdersService;
 using ServiceStub;
@@ -55,7 +56,8 @@ namespace ItnWaypoints.Tests
         public GenericServiceWriteOpResult SendDestinationOrder(string orderNo, string objectNo, params ItnWaypointParameter[] waypoints)
         {
             DestinationOrderParameter order = new DestinationOrderParameter { orderNo = orderNo, orderText = "Text of " + orderNo, location = Place("Central Store, Berlin", 52520000, 13405000), waypoints = waypoints };
-            return Orders.sendDestinationOrder(Account, General, order, new ObjectIdentityParameter { objectNo = objectNo }, null);
+            // On a thread of its own, as beside a window the window's synchronization context could hang the call under Mono.
+            return Task.Run(() => Orders.sendDestinationOrder(Account, General, order, new ObjectIdentityParameter { objectNo = objectNo }, null)).Result;
         }
 
         public ReportedOrderData[] Report(string orderNo = null, string objectNo = null)
