@@ -192,6 +192,8 @@ namespace ItnWaypoints
                 };
                 if (Succeeded(OrdersClient().sendDestinationOrder(Authentication(), new GeneralParameters(), order, new ObjectIdentityParameter { objectNo = this.objectNoTextBox.Text }, null)))
                 {
+                    this.waypoints.Clear();
+                    this.newWaypointsListBox.Items.Clear();
                     ShowOrders();
                 }
             });

@@ -119,6 +119,14 @@ namespace ItnWaypoints.Tests
             OrderEntry order = Orders.Single();
             Assert.Equal(new[] { "N1", "Deliver pallets", "TRUCK2", "East Yard, Berlin" }, new[] { order.OrderNo, order.OrderText, order.ObjectNo, order.Destination });
             Assert.Equal(new[] { "Depot North, Hamburg (53551000, 9993000)", "Harbour Gate, Hamburg (53541000, 9984000)" }, Items("waypointsListBox"));
+
+            Type("orderNoTextBox", "N2");
+            AddressDlgTests.Answer(2);
+            Click("addWaypointButton");
+            Click("sendButton");
+            DataGridView grid = Find<DataGridView>("ordersGridView");
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            Assert.Equal(new[] { "Central Store, Berlin (52520000, 13405000)" }, Items("waypointsListBox"));
         }
     }
 }
